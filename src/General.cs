@@ -28,11 +28,9 @@ namespace NEGEjecutarAccion
 				// Column 1 is NombreExterno, the display text; column 0 becomes the item Name and
 				// column 2, RutaInforme, the Tag.
 				ContextMenuImprimir.Items.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.dtInformes.Rows[i][1]));
-				// Items are indexed by loop position, so this assumes the menu starts empty; if it
-				// already holds items, Tag, Name and Image land on the wrong entries.
-				ContextMenuImprimir.Items[i].Tag = this.dtInformes.Rows[i][2];
-				ContextMenuImprimir.Items[i].Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.dtInformes.Rows[i][0]);
-				ContextMenuImprimir.Items[i].Image = new Icon(My.MyProject.Application.Info.DirectoryPath + "\\RECURSOS\\IMG\\Document.ico").ToBitmap();
+				ContextMenuImprimir.Items[ContextMenuImprimir.Items.Count - 1].Tag = this.dtInformes.Rows[i][2];
+				ContextMenuImprimir.Items[ContextMenuImprimir.Items.Count - 1].Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.dtInformes.Rows[i][0]);
+				ContextMenuImprimir.Items[ContextMenuImprimir.Items.Count - 1].Image = new Icon(My.MyProject.Application.Info.DirectoryPath + "\\RECURSOS\\IMG\\Document.ico").ToBitmap();
 			}
 		}
 	}

@@ -1,0 +1,10 @@
+namespace NEGGeneral
+{
+	public class General
+	{
+		public enum tipoAcceso
+		{
+			SQLServer
+		}
+	}
+}
