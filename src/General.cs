@@ -23,8 +23,8 @@ namespace NEGEjecutarAccion
 			this.dtInformes = this.negFichas.EjecutarSelect(this.cadenaSQL, NEGGeneral.General.tipoAcceso.SQLServer);
 			int i = 0;
 			// Upper bound is inclusive; with zero rows it is -1, so no item is added.
-			int I = this.dtInformes.Rows.Count - 1;
-			for (i = 0; (i <= I); i = i + 1) {
+			int ultimaFila = this.dtInformes.Rows.Count - 1;
+			for (i = 0; (i <= ultimaFila); i = i + 1) {
 				// Column 1 is NombreExterno, the display text; column 0 becomes the item Name and
 				// column 2, RutaInforme, the Tag.
 				ContextMenuImprimir.Items.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.dtInformes.Rows[i][1]));
